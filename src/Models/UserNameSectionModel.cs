@@ -1,0 +1,8 @@
+using Microsoft.AspNetCore.Mvc.RazorPages;
+
+namespace PositioningWebApp.Models
+{
+    public class UserNameSectionModel : PageModel
+    {
+    }
+}
