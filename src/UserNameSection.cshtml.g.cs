@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(PositioningWebApp.Pages.Home.Profile.Pages_Home_Profile_UserNameSection), @"mvc.1.0.razor-page", @"/Pages/Home/Profile/UserNameSection.cshtml")]
 
 namespace PositioningWebApp.Pages.Home.Profile
 {
